@@ -1,42 +1,44 @@
 using System.Windows.Forms;
-using Windows_Secure_7;
 using Xunit;
 
-public class AboutBox1Tests
+namespace Windows_Secure_7
 {
-    static T Find<T>(Form box, string name) where T : Control
+    public class AboutBox1Tests
     {
-        return (T)box.Controls.Find(name, true)[0];
-    }
-
-    [Fact]
-    public void OpensWithBothPictures()
-    {
-        using (var box = new AboutBox1())
+        static T Find<T>(Form box, string name) where T : Control
         {
-            box.Show();
-            Assert.True(box.Visible);
-            Assert.NotNull(Find<PictureBox>(box, "PictureBox1").Image);
-            Assert.NotNull(Find<PictureBox>(box, "LogoPictureBox").Image);
+            return (T)box.Controls.Find(name, true)[0];
         }
-    }
 
-    [Fact]
-    public void OkButtonClosesTheBox()
-    {
-        var box = new AboutBox1();
-        box.Show();
-        Find<Button>(box, "Button1").PerformClick();
-        Assert.True(box.IsDisposed);
-    }
-
-    [Fact]
-    public void EscapeEndsTheDialogWithCancel()
-    {
-        using (var box = new AboutBox1())
+        [Fact]
+        public void OpensWithBothPictures()
         {
-            box.Shown += (sender, e) => box.CancelButton.PerformClick();
-            Assert.Equal(DialogResult.Cancel, box.ShowDialog());
+            using (var box = new AboutBox1())
+            {
+                box.Show();
+                Assert.True(box.Visible);
+                Assert.NotNull(Find<PictureBox>(box, "PictureBox1").Image);
+                Assert.NotNull(Find<PictureBox>(box, "LogoPictureBox").Image);
+            }
+        }
+
+        [Fact]
+        public void OkButtonClosesTheBox()
+        {
+            var box = new AboutBox1();
+            box.Show();
+            Find<Button>(box, "Button1").PerformClick();
+            Assert.True(box.IsDisposed);
+        }
+
+        [Fact]
+        public void EscapeEndsTheDialogWithCancel()
+        {
+            using (var box = new AboutBox1())
+            {
+                box.Shown += (sender, e) => box.CancelButton.PerformClick();
+                Assert.Equal(DialogResult.Cancel, box.ShowDialog());
+            }
         }
     }
 }
