@@ -32,8 +32,7 @@ namespace Windows_Secure_7
                     int index = 0;
                     for (int i = 0; i <= __ENCList.Count - 1; i++)
                     {
-                        var w = __ENCList[i];
-                        if (w.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
                             if (i != index)
                                 __ENCList[index] = __ENCList[i];
@@ -43,7 +42,7 @@ namespace Windows_Secure_7
                     __ENCList.RemoveRange(index, __ENCList.Count - index);
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 
